@@ -15,7 +15,7 @@ namespace Neo.ApplicationFramework.Controls.Screen
     /// <summary>
     /// Base of the project's screens: a window whose aliases are bound when it is built.
     /// </summary>
-    public class ScreenWindow : Window
+    public abstract class ScreenWindow : Window
     {
         private readonly AdapterFactory m_AdapterService = new AdapterFactory();
 
@@ -53,17 +53,12 @@ namespace Neo.ApplicationFramework.Controls.Screen
         /// <summary>
         /// Creates the values of the screen's aliases.
         /// </summary>
-        protected virtual AliasInstancesCF CreateInstanceData()
-        {
-            return new AliasInstancesCF();
-        }
+        protected abstract AliasInstancesCF CreateInstanceData();
 
         /// <summary>
         /// Binds the screen's aliases.
         /// </summary>
-        protected virtual void BindAliases()
-        {
-        }
+        protected abstract void BindAliases();
 
         /// <summary>
         /// Applies the window's own texts of the current language; the project has none.

@@ -1,8 +1,6 @@
 using System.IO;
 using System.Linq;
-using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Generated;
-using Neo.ApplicationFramework.Tools.OpcClient;
 using Neo.ApplicationFramework.Tools.Recipe;
 using Xunit;
 
@@ -23,9 +21,7 @@ namespace Formula.Tests
 
         private static object[] Registers()
         {
-            return new string[] { "D10", "D20", "D30", "D40" }
-                .Select(address => GlobalsBase.GetObject<Controller1>().DataItems.OfType<DataItem>().Single(item => item.Address == address).Value)
-                .ToArray();
+            return new string[] { "D10", "D20", "D30", "D40" }.Select(address => TagsTests.Register(address).Value).ToArray();
         }
 
         [Fact]

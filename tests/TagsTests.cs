@@ -12,7 +12,10 @@ namespace Formula.Tests
     /// </summary>
     public class TagsTests
     {
-        private static DataItem Register(string address)
+        /// <summary>
+        /// Gets Controller1's data item at the register address.
+        /// </summary>
+        internal static DataItem Register(string address)
         {
             return GlobalsBase.GetObject<Controller1>().DataItems.OfType<DataItem>().Single(item => item.Address == address);
         }
