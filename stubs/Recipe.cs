@@ -81,10 +81,14 @@ namespace Neo.ApplicationFramework.Tools.Recipe
 
         /// <summary>
         /// Stores each recipe of an exported file, in the working folder that Current names,
-        /// replacing the rows of the same titles.
+        /// replacing the rows of the same titles; a file that is missing imports nothing.
         /// </summary>
         public void ImportRecipe(string fileName, FileDirectory fileDirectory, string recipeName, string recipeTitle, bool overwrite, bool includesHeader)
         {
+            if (!File.Exists(fileName))
+            {
+                return;
+            }
             string[][] lines = File.ReadAllLines(fileName).Select(line => line.Split(',')).ToArray();
             this.Store(lines[0].Skip(1).ToArray(), lines.Skip(1));
         }

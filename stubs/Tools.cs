@@ -160,11 +160,14 @@ namespace Neo.ApplicationFramework.Common.Runtime.AuditTrail
         }
 
         /// <summary>
-        /// Closes the audit trail file.
+        /// Closes the audit trail file, where Start has opened it.
         /// </summary>
         public override void Stop()
         {
-            this.m_Writer.Dispose();
+            if (this.m_Writer != null)
+            {
+                this.m_Writer.Dispose();
+            }
         }
 
         /// <summary>

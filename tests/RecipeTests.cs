@@ -52,6 +52,20 @@ namespace Formula.Tests
         }
 
         [Fact]
+        public void ImportBeforeAnyExportLeavesTheSavedRecipes()
+        {
+            SetTags(1, 2, 3, 4);
+            Globals.Recipe1.SaveRecipe("BeforeImport");
+            File.Delete("Database.sdf");
+
+            Globals.Recipe1.ImportRecipe("Database.sdf", FileDirectory.Current, "Recipe1", "", true, true);
+            SetTags(0, 0, 0, 0);
+            Globals.Recipe1.LoadRecipe("BeforeImport");
+
+            Assert.Equal(new object[] { (short)1, (short)2, (short)3, (short)4 }, Registers());
+        }
+
+        [Fact]
         public void SavingATitleAgainReplacesItsRow()
         {
             SetTags(1, 1, 1, 1);
