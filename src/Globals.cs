@@ -188,7 +188,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 // Every access goes through GetObject; Globals keeps no copy of the returned
                 // object.
-                return (global::Neo.ApplicationFramework.Generated.Recipe1)GetObject<global::Neo.ApplicationFramework.Generated.Recipe1>();
+                return GetObject<global::Neo.ApplicationFramework.Generated.Recipe1>();
             }
         }
 
@@ -325,8 +325,7 @@ namespace Neo.ApplicationFramework.Generated
             // Instanciate the globals and set it on globals base
             //
             IsCompiledForCE = false;
-            // Instance must exist before the try block because the settings calls below cast it
-            // back to Globals.
+            // Instance must exist before the try block because the settings calls below run on it.
             Instance = new Globals();
             
             try
@@ -345,7 +344,7 @@ namespace Neo.ApplicationFramework.Generated
                 //
                 // Instanciating native API 
                 //
-                INativeAPI api = (INativeAPI) GetService<IPlatformFactoryService>().Create<INativeAPI>();
+                INativeAPI api = GetService<IPlatformFactoryService>().Create<INativeAPI>();
                 
                 // 
                 // Creating mutex
@@ -358,27 +357,27 @@ namespace Neo.ApplicationFramework.Generated
                 // stopping tools and Stop.
                 if(Marshal.GetLastWin32Error() != 0xb7)
                 {
-                    ((Globals) Instance).SetBeShellMenuPassword();
+                    Instance.SetBeShellMenuPassword();
                     //
                     // Setting up orientation dynamically if needed
                     //
-                    ((Globals) Instance).SetScreenOrientation();
+                    Instance.SetScreenOrientation();
                     //
                     // Setting up the serial port modes
                     //
-                    ((Globals) Instance).SetSerialPortMode(); 
+                    Instance.SetSerialPortMode(); 
                     //
                     // Setting Key Beep
                     //
-                    ((Globals) Instance).SetKeyBeep();
+                    Instance.SetKeyBeep();
                     //
                     // FTP Server
                     //
-                    ((Globals) Instance).ConfigureFtpServer();
+                    Instance.ConfigureFtpServer();
                     //
                     // VNC Server(CE)
                     //
-                    ((Globals) Instance).StartVncServerCe();
+                    Instance.StartVncServerCe();
                     
                     //
                     // Manualy increase thread quatum
