@@ -125,8 +125,7 @@ namespace Neo.ApplicationFramework.Generated
             m_SystemSettings.KeepBacklightOnIfNotifierWindowIsVisible = false;
             // The dictionary holds no entries, so this constructor assigns no mode to any COM
             // port.
-            System.Collections.Generic.Dictionary<ComPort, PortMode> ComPortModes = new System.Collections.Generic.Dictionary<ComPort, PortMode>();
-            m_SystemSettings.ComPortModes = ComPortModes;
+            m_SystemSettings.ComPortModes = new System.Collections.Generic.Dictionary<ComPort, PortMode>();
             m_SystemSettings.KeyBeep = true;
             m_SystemSettings.TimeZoneDisplayName = "";
             m_SystemSettings.RegionLCID = 0;
