@@ -140,13 +140,13 @@ namespace Neo.ApplicationFramework.Generated
             // Controller1
             // 
             
-            DataItem1 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D10", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0, 1, ((short)(0)), false);
+            DataItem1 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D10", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, 1, 0, 1, 0, false);
             
-            DataItem2 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem2", "D20", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0, 1, ((short)(0)), false);
+            DataItem2 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem2", "D20", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, 1, 0, 1, 0, false);
             
-            DataItem3 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem3", "D30", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0, 1, ((short)(0)), false);
+            DataItem3 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem3", "D30", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, 1, 0, 1, 0, false);
             
-            DataItem4 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem4", "D40", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0, 1, ((short)(0)), false);
+            DataItem4 = new global::Neo.ApplicationFramework.Tools.OpcClient.DataItem("DataItem4", "D40", global::Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_I2, 1, 0, 1, 0, false);
         }
 
         /// <summary>
@@ -198,13 +198,13 @@ namespace Neo.ApplicationFramework.Generated
             // Controller1
             // 
             
-            base.DataItems.Add((global::Neo.ApplicationFramework.Interfaces.IDataItem)(this.DataItem1));
+            base.DataItems.Add(this.DataItem1);
             
-            base.DataItems.Add((global::Neo.ApplicationFramework.Interfaces.IDataItem)(this.DataItem2));
+            base.DataItems.Add(this.DataItem2);
             
-            base.DataItems.Add((global::Neo.ApplicationFramework.Interfaces.IDataItem)(this.DataItem3));
+            base.DataItems.Add(this.DataItem3);
             
-            base.DataItems.Add((global::Neo.ApplicationFramework.Interfaces.IDataItem)(this.DataItem4));
+            base.DataItems.Add(this.DataItem4);
             
             // Driver, server name and target info are fixed strings passed to the base container,
             // which decides how they are used.
