@@ -186,10 +186,10 @@ namespace Neo.ApplicationFramework.Generated
 
         private void InitializeObjectCreations()
         {
-            this.d10_PLC001 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d10_PLC001", BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0D, 1D, ((short)(0)), false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, ((short)(1)));
-            this.d20_PLC002 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d20_PLC002", BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0D, 1D, ((short)(0)), false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, ((short)(1)));
-            this.d30_PLC003 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d30_PLC003", BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0D, 1D, ((short)(0)), false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, ((short)(1)));
-            this.d40_PLC004 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d40_PLC004", BEDATATYPE.BEDATATYPE_I2, ((short)(1)), 0D, 1D, ((short)(0)), false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, ((short)(1)));
+            this.d10_PLC001 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d10_PLC001", BEDATATYPE.BEDATATYPE_I2, 1, 0D, 1D, 0, false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, 1);
+            this.d20_PLC002 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d20_PLC002", BEDATATYPE.BEDATATYPE_I2, 1, 0D, 1D, 0, false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, 1);
+            this.d30_PLC003 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d30_PLC003", BEDATATYPE.BEDATATYPE_I2, 1, 0D, 1D, 0, false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, 1);
+            this.d40_PLC004 = new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataItem("d40_PLC004", BEDATATYPE.BEDATATYPE_I2, 1, 0D, 1D, 0, false, "Value Change", Neo.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, Neo.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDATATYPE_EMPTY, null, 1);
             this.PollGroup1 = new Neo.ApplicationFramework.Tools.OpcClient.PollGroup();
             this.PollGroup2 = new Neo.ApplicationFramework.Tools.OpcClient.PollGroup();
             this.PollGroup3 = new Neo.ApplicationFramework.Tools.OpcClient.PollGroup();
@@ -209,16 +209,16 @@ namespace Neo.ApplicationFramework.Generated
 
         private void InitializeObjects()
         {
-            this.d10_PLC001.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(((Neo.ApplicationFramework.Interfaces.VariantValue)(null)), 0, new string[] {
+            this.d10_PLC001.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(null, 0, new string[] {
                         "Controller1"}, new string[] {
                         "DataItem1"}));
-            this.d20_PLC002.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(((Neo.ApplicationFramework.Interfaces.VariantValue)(null)), 0, new string[] {
+            this.d20_PLC002.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(null, 0, new string[] {
                         "Controller1"}, new string[] {
                         "DataItem2"}));
-            this.d30_PLC003.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(((Neo.ApplicationFramework.Interfaces.VariantValue)(null)), 0, new string[] {
+            this.d30_PLC003.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(null, 0, new string[] {
                         "Controller1"}, new string[] {
                         "DataItem3"}));
-            this.d40_PLC004.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(((Neo.ApplicationFramework.Interfaces.VariantValue)(null)), 0, new string[] {
+            this.d40_PLC004.GlobalDataSubItems.Add(new Neo.ApplicationFramework.Tools.OpcClient.GlobalDataSubItem(null, 0, new string[] {
                         "Controller1"}, new string[] {
                         "DataItem4"}));
             this.GlobalDataItems.Add(this.d10_PLC001);
